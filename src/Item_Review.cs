@@ -6,12 +6,13 @@ public class Item_Review {
 	public float id;
 	public int rating;
 	public int date;
+	static System.Random random = new System.Random();
 	public Item_Review()
     {
 		nam = "Customer Name";
 		id = 0;
-		// Integer Random.Range excludes the maximum: rating is 0-4, date 0-364.
-		rating = Random.Range(0, 5);
-		date = Random.Range(0, 365);
+		// Not the engine's Random, which may not run while deserializing calls this; Next excludes the maximum: rating is 0-4, date 0-364.
+		rating = random.Next(0, 5);
+		date = random.Next(0, 365);
 	}
 }
